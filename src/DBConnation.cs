@@ -1,0 +1,9 @@
+using System.Data.SQLite;
+
+namespace LanbetecHelperClass
+{
+    public static class DBConnation
+    {
+        public static SQLiteConnection Connection { get; set; }
+    }
+}
